@@ -55,7 +55,6 @@ namespace sqlPad
                 ds = new DataSet();
 
                 da.Fill(ds);
-                dt = new DataTable();
                 // Fill leaves no tables when the statement returns no result set, and then this
                 // index throws and the error box is shown.
                 dt = ds.Tables[0];
@@ -78,7 +77,6 @@ namespace sqlPad
         /// </summary>
         internal void view_table_names(ListBox lst)
         {
-            dt = new DataTable();
             dt = Conn.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
             lst.Items.Clear();
 
@@ -133,8 +131,7 @@ namespace sqlPad
                 // The DataSet table takes the table's own name, and the lookup below depends on
                 // that.
                 da.Fill(ds, table_name);
-                DataTable dt = new DataTable();
-                dt = ds.Tables[table_name];
+                DataTable dt = ds.Tables[table_name];
 
                 int colCount = dt.Columns.Count;
 
@@ -183,7 +180,6 @@ namespace sqlPad
                 ds = new System.Data.DataSet();
 
                 mysqlDa.Fill(ds);
-                dt = new System.Data.DataTable();
                 dt = ds.Tables[0];
 
 
@@ -222,7 +218,6 @@ namespace sqlPad
                 ds = new System.Data.DataSet();
 
                 mysqlDa.Fill(ds);
-                dt = new System.Data.DataTable();
                 dt = ds.Tables[0];
 
 
@@ -278,7 +273,6 @@ namespace sqlPad
                 ds = new DataSet();
 
                 mysqlDa.Fill(ds);
-                dt = new DataTable();
                 dt = ds.Tables[0];
 
                 grid.DataSource = dt;
@@ -334,7 +328,6 @@ namespace sqlPad
                 ds = new System.Data.DataSet();
 
                 oracleDa.Fill(ds);
-                dt = new System.Data.DataTable();
                 dt = ds.Tables[0];
 
                 lst.Items.Clear();
@@ -367,7 +360,6 @@ namespace sqlPad
                 ds = new System.Data.DataSet();
 
                 oracleDa.Fill(ds);
-                dt = new System.Data.DataTable();
                 dt = ds.Tables[0];
 
                 lst.Items.Clear();
@@ -432,7 +424,6 @@ namespace sqlPad
                 ds = new System.Data.DataSet();
 
                 oracleDa.Fill(ds);
-                dt = new System.Data.DataTable();
                 dt = ds.Tables[0];
 
                 grid.DataSource = dt;
