@@ -114,10 +114,10 @@ namespace sqlPad
                 OleDbConnection cnn = cls.connection(path, access_password);
 
                 cnn.Open();
-                string sql = lstTables.SelectedItem.ToString();
+                string table = lstTables.SelectedItem.ToString();
                 // The table name goes in as it is; view_columns_names adds the brackets and builds
                 // the SELECT.
-                cls.view_columns_names(sql, lstColumns);
+                cls.view_columns_names(table, lstColumns);
                 cnn.Close();
                 lblColumnCount.Text = lstColumns.Items.Count.ToString() + " Column(s)";
 
